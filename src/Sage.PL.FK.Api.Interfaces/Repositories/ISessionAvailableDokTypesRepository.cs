@@ -1,0 +1,7 @@
+namespace Sage.PL.FK.Api.Interfaces.Repositories
+{
+	public interface ISessionAvailableDokTypesRepository
+	{
+		void Update();
+	}
+}

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+using Sage.PL.FK.Api.BusinessLayer.Entities;
+
+namespace Sage.PL.FK.Api.Interfaces.Repositories.Contractors
+{
+	public interface IProvinceRepository
+	{
+		List<Province> ReadAll();
+	}
+}
