@@ -6,6 +6,16 @@ namespace Sage.PL.FK.Api.Interfaces.Services
     public class DataExportInfo
     {
         /// <summary>
+        /// Tworzy opis eksportowanych danych
+        /// </summary>
+        public DataExportInfo(string dataKind, string dataFormat, string version)
+        {
+            DataKind = dataKind;
+            DataFormat = dataFormat;
+            Version = version;
+        }
+
+        /// <summary>
         /// Informacja czy będą eksportowane dane statyczne, czyli słownikowe czy transakcyjne
         /// </summary>
         public string DataKind { get; }

@@ -5,5 +5,11 @@ namespace Sage.PL.FK.Api.Interfaces.Services
     /// </summary>
     public class DataImportInfo : DataExportInfo
     {
+        /// <summary>
+        /// Tworzy opis importowanych danych
+        /// </summary>
+        public DataImportInfo(string dataKind, string dataFormat, string version) : base(dataKind, dataFormat, version)
+        {
+        }
     }
 }

@@ -1,6 +1,5 @@
 using System.Linq;
 using Sage.PL.FK.Api.BusinessLayer.Entities;
-using Sage.PL.FK.Api.BusinessLayer.Entities.Dictionaries;
 using Sage.PL.Common.Application;
 
 namespace Sage.PL.FK.Api.Interfaces.Repositories

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Sage.PL.Common.BusinessInterface;
 using Sage.PL.FK.Api.Interfaces.DTO;
 using Sage.PL.FK.Api.Interfaces.Enums;
 using Sage.PL.FK.Api.Interfaces.Models;

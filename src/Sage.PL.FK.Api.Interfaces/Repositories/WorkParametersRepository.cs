@@ -1,6 +1,5 @@
 using System;
 using Sage.PL.FK.Api.Interfaces.Enums;
-using Sage.PL.FK.Api.BusinessLayer.Entities.Dictionaries;
 
 namespace Sage.PL.FK.Api.Interfaces.Repositories
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Sage.PL.FK.Api.BusinessLayer.Entities.RMK;
 using Sage.PL.FK.Api.BusinessLayer.Enums;
-using Sage.PL.Common.Metadata.ApplicationLayer.DTO;
 namespace Sage.PL.FK.Api.Interfaces.Repositories.BillingPlanDal
 {
 	public interface IBillingPlanCreationRecordsRepository

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Sage.PL.Common.Metadata.ApplicationLayer.Server.Tools;
 using Sage.PL.Common.Metadata.API.Services;
 using System.Xml.Serialization;
-using Sage.PL.Common.Metadata.API.DataContext;
-using Sage.PL.Common.Metadata.ApplicationLayer.Server.Tools.Complex;
 
 namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO
 {

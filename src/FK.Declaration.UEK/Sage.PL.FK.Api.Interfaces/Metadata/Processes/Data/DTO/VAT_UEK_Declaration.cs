@@ -1,11 +1,7 @@
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using Sage.PL.Common.Metadata.API.Services;
-using Sage.PL.Common.Metadata.API.Attributes;
-using Sage.PL.Common.Metadata.Attributes;
-using Sage.PL.FK.Api.BusinessLayer.Data;
 using Sage.PL.Common.Metadata.ApplicationLayer.Server.Tools;
-using Sage.PL.Dimensioning.Api.Attributes;
 
 
 namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO

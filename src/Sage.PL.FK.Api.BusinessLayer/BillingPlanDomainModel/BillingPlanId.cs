@@ -1,0 +1,6 @@
+namespace Sage.PL.FK.Api.BusinessLayer.BillingPlanDomainModel
+{
+    public class BillingPlanId
+    {
+    }
+}
