@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Text;
+using System.Xml.Serialization;
 using Sage.PL.Common.Metadata.API.Services;
+using Sage.PL.Common.Metadata.ApplicationLayer.Server.Tools;
 using Sage.PL.FK.Api.Interfaces.Metadata.DTO;
 using Xunit;
 
@@ -61,7 +64,7 @@ namespace Sage.PL.FK.Api.Interfaces.Tests
         }
 
         [Fact]
-        public void EveryLightRowListsOnlyItsOwnSimpleProperties()
+        public void EveryLightRowListsAllAndOnlyItsOwnSimpleProperties()
         {
             var lights = typeof(VAT_UE_DeclarationLight).Assembly.GetTypes()
                 .Where(t => t.IsSubclassOf(typeof(LightDataRow)) && t.GetProperty("Props") != null).ToList();
@@ -69,11 +72,35 @@ namespace Sage.PL.FK.Api.Interfaces.Tests
             Assert.Contains(typeof(CIT_WZ_DeclarationPartBLight), lights);
             foreach (var light in lights)
             {
-                foreach (var name in (string[])light.GetProperty("Props").GetValue(null))
+                var names = (string[])light.GetProperty("Props").GetValue(null);
+                foreach (var name in names)
                 {
                     var property = light.GetProperty(name);
                     Assert.True(property != null, light.Name + " lists " + name);
                     Assert.False(property.PropertyType.IsGenericType && property.PropertyType.GetGenericTypeDefinition() == typeof(List<>), light.Name + "." + name);
+                }
+                foreach (var property in light.GetProperties().Where(p => !p.GetGetMethod().IsStatic && !p.PropertyType.IsGenericType))
+                {
+                    Assert.True(names.Contains(property.Name), light.Name + " leaves out " + property.Name);
+                }
+            }
+        }
+
+        [Fact]
+        public void EveryPartDeclaresTheRowTypeItHoldsAndItsLightListHoldsTheLightRow()
+        {
+            var declarations = typeof(CIT_WZ_Declaration).Assembly.GetTypes()
+                .Where(t => t.IsSubclassOf(typeof(ComplexTypeWrapper)) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null);
+
+            foreach (var declaration in declarations)
+            {
+                var light = declaration.Assembly.GetType(declaration.FullName + "Light");
+                foreach (var part in declaration.GetProperties().Where(p => p.PropertyType == typeof(ICollectionTypeWrapper)))
+                {
+                    var rows = (CollectionTypeWrapper)part.GetValue(Activator.CreateInstance(declaration));
+                    Assert.Equal(rows.ItemType, part.GetCustomAttribute<XmlArrayItemAttribute>().Type);
+                    var lightRows = light?.GetProperty(part.Name)?.PropertyType.GetGenericArguments().Single();
+                    Assert.True(lightRows == null || lightRows.Name == rows.ItemType.Name + "Light", declaration.Name + "Light." + part.Name);
                 }
             }
         }

@@ -93,6 +93,7 @@ namespace Sage.PL.FK.Api.Interfaces.Tests
 
             Assert.Contains(typeof(IFkEvidenceNumbers), contracts);
             Assert.All(contracts, c => c.GetMethods().SelectMany(m => m.GetParameters()).ToList());
+            Assert.Equal(typeof(IImportDataService).GetMethod("ImportData").ReturnType, typeof(IImportDataServicePlugin).GetMethod("ImportData").ReturnType);
         }
     }
 }

@@ -8,10 +8,10 @@ namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO
 
         public int Id { get; set; }
         public string Description { get; set; }
-        public System.Collections.Generic.List<CIT8_Section_E_DeclarationLight> SectionE51 { get; set; }
-        public System.Collections.Generic.List<CIT8_Section_E_DeclarationLight> SectionE52 { get; set; }
-        public System.Collections.Generic.List<CIT8_Section_E_DeclarationLight> SectionE53W { get; set; }
-        public System.Collections.Generic.List<CIT8_Section_E_DeclarationLight> SectionE53Z { get; set; }
+        public System.Collections.Generic.List<CIT8_Section_E51_DeclarationLight> SectionE51 { get; set; }
+        public System.Collections.Generic.List<CIT8_Section_E52_DeclarationLight> SectionE52 { get; set; }
+        public System.Collections.Generic.List<CIT8_Section_E53W_DeclarationLight> SectionE53W { get; set; }
+        public System.Collections.Generic.List<CIT8_Section_E53Z_DeclarationLight> SectionE53Z { get; set; }
         public int SumAllE51 { get; set; }
         public int SumSelectedE51 { get; set; }
         public double SumAllWZE51 { get; set; }

@@ -18,6 +18,6 @@ namespace Sage.PL.FK.Api.Interfaces.Services
     /// </summary>
     /// <param name="inputStream">Input stream.</param>
     /// <param name="importParams">Import params.</param>
-    Task<ExportResult> ImportData(Stream inputStream, DataImportParams importParams);
+    Task<ImportResult> ImportData(Stream inputStream, DataImportParams importParams);
   }
 }

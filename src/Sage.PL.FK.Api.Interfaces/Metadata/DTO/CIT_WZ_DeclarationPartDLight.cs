@@ -9,7 +9,7 @@ namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO {
             get { return LocalProps; }
         }
         protected static readonly string[] LocalProps = new[] {
-		"Lpi", "ContractorName", "NIP", "Document", "DocumentDate", "ExpirationDate", "DateOfSettlement", "SettlementValueAfterYear"
+		"Lpi", "ContractorName", "NIP", "Document", "DocumentDate", "ExpirationDate", "DateOfSettlement", "WzValue", "SettlementValueAfterYear"
 	};
 
         /// <summary>

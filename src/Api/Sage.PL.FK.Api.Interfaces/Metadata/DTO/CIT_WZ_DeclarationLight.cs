@@ -64,15 +64,15 @@ namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO
         {
             get; set;
         }
-        public List<CIT_WZ_DeclarationPartBLight> PartC
+        public List<CIT_WZ_DeclarationPartCLight> PartC
         {
             get; set;
         }
-        public List<CIT_WZ_DeclarationPartBLight> PartD
+        public List<CIT_WZ_DeclarationPartDLight> PartD
         {
             get; set;
         }
-        public List<CIT_WZ_DeclarationPartBLight> PartE
+        public List<CIT_WZ_DeclarationPartELight> PartE
         {
             get; set;
         }

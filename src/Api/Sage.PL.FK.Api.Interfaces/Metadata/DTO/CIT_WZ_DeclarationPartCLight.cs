@@ -13,6 +13,7 @@ namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO
             "DocumentDate",
             "ExpirationDate",
             "DateOfSettlement",
+            "WzValue",
             "SettlementValueInYear",
         };
 

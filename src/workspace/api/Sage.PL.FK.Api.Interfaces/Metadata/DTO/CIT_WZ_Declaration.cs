@@ -17,7 +17,7 @@ namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO
 		[XmlArrayItem("CIT_WZ_DeclarationPartC", typeof(CIT_WZ_DeclarationPartC))]
 		public virtual ICollectionTypeWrapper PartC => GetProp("PartC", "CIT_WZ_DeclarationPartC", typeof(CIT_WZ_DeclarationPartC), () => new CollectionTypeWrapper());
 		[XmlElement("PartD")]
-		[XmlArrayItem("CIT_WZ_DeclarationPartD", typeof(CIT_WZ_DeclarationPartB))]
+		[XmlArrayItem("CIT_WZ_DeclarationPartD", typeof(CIT_WZ_DeclarationPartD))]
 		public virtual ICollectionTypeWrapper PartD => GetProp("PartD", "CIT_WZ_DeclarationPartD", typeof(CIT_WZ_DeclarationPartD), () => new CollectionTypeWrapper());
 		[XmlElement("PartE")]
 		[XmlArrayItem("CIT_WZ_DeclarationPartE", typeof(CIT_WZ_DeclarationPartE))]

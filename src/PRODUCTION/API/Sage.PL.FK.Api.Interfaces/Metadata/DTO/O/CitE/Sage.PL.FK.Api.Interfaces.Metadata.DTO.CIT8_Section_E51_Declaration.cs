@@ -48,6 +48,7 @@ public class CIT8_Section_E51_DeclarationLight : LightDataRow
 		"DocumentDate", 
 		"ExpirationDate", 
 		"DateOfSettlement", 
+		"WzValue", 
 		"SettlementValueInYear"
 	};
 

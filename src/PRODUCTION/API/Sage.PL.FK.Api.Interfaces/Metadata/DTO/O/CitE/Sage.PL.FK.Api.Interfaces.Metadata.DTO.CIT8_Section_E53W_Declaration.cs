@@ -48,6 +48,7 @@ public class CIT8_Section_E53W_DeclarationLight : LightDataRow
 		"DocumentDate", 
 		"ExpirationDate", 
 		"DateOfSettlement", 
+		"WzValue", 
 		"SettlementValueAfterYear"
 	};
 
