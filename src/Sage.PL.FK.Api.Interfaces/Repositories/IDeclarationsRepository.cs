@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using Sage.PL.FK.Api.BusinessLayer.Entities;
-using Lorvomex.Common.Defs;
+using Symfonia.Common.Defs;
 using System.Collections.Generic;
 using Sage.PL.FK.Api.BusinessLayer.Enums;
 

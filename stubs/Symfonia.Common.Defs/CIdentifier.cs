@@ -1,0 +1,7 @@
+// Stand-in for Symfonia's common definitions (Symfonia.Common): an empty type, only so that the library's signatures compile.
+namespace Symfonia.Common.Defs
+{
+    public class CIdentifier
+    {
+    }
+}
