@@ -41,10 +41,10 @@ namespace Sage.PL.FK.Api.Interfaces.Tests
         public void PartsNamedByTheCallingPropertyTakeTheirRowTypeFromTheDto()
         {
             var declaration = new CIT8_Section_E_Declaration();
-            declaration.SumAll53W.Value = 3;
+            declaration.SumAllE53W.Value = 3;
             declaration.SectionE51.Add(new CIT8_Section_E51_Declaration());
 
-            Assert.Equal(3, declaration.SumAll53W.Value);
+            Assert.Equal(3, declaration.SumAllE53W.Value);
             Assert.Equal(0, declaration.SumAllE53Z.Value);
             Assert.Single(declaration.SectionE51);
             Assert.Equal(typeof(CIT8_Section_E51_Declaration), declaration.SectionE51.ItemType);

@@ -128,9 +128,9 @@ namespace Sage.PL.FK.Api.Interfaces.Services
     /// <summary>
     /// Sets declaration status by Id.
     /// </summary>
-    /// <param name="declarationId1">Declaration id.</param>
+    /// <param name="declarationId">Declaration id.</param>
     /// <param name="declarationState">Declaration state.</param>
-    void SaveStatusEDeclaration(int declarationId1, int declarationState);
+    void SaveStatusEDeclaration(int declarationId, int declarationState);
 
     /// <summary>
     /// Validates the declaration data.

@@ -82,7 +82,7 @@ namespace Sage.PL.FK.Api.Interfaces.Metadata.DTO
         public virtual ISimpleTypeWrapper<double> SumSelectedYearE52 => GetProp<SimpleTypeWrapper<double>>(() => new SimpleTypeWrapper<double>());
 
         [XmlElement("SumAllE53W")]
-        public virtual ISimpleTypeWrapper<int> SumAll53W => GetProp<SimpleTypeWrapper<int>>(() => new SimpleTypeWrapper<int>());
+        public virtual ISimpleTypeWrapper<int> SumAllE53W => GetProp<SimpleTypeWrapper<int>>(() => new SimpleTypeWrapper<int>());
 
         [XmlElement("SumSelectedE53W")]
         public virtual ISimpleTypeWrapper<int> SumSelectedE53W => GetProp<SimpleTypeWrapper<int>>(() => new SimpleTypeWrapper<int>());
