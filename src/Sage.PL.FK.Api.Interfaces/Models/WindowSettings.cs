@@ -38,17 +38,15 @@ namespace Sage.PL.FK.Api.Interfaces.Models
         public string ToXml()
         {
             XmlSerializer serializer = new XmlSerializer(typeof(WindowSettings));
-            string str = "";
 
             using (var stringWriter = new StringWriter())
             {
                 using (var writer = XmlWriter.Create(stringWriter))
                 {
                     serializer.Serialize(writer, this);
-                    str = stringWriter.ToString();
+                    return stringWriter.ToString();
                 }
             }
-            return str;
         }
 
         /// <summary>
@@ -63,8 +61,7 @@ namespace Sage.PL.FK.Api.Interfaces.Models
                     return new WindowSettings();
                 XmlSerializer serializer = new XmlSerializer(typeof(WindowSettings));
                 StringReader reader = new StringReader(xmlString);
-                var settings = (WindowSettings)serializer.Deserialize(reader);
-                return settings;
+                return (WindowSettings)serializer.Deserialize(reader);
             }
             catch (Exception)
             {
